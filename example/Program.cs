@@ -1,0 +1,22 @@
+using System;
+using CSVTools;
+
+namespace Example
+{
+	/// <summary>
+	/// A caller of the library: finalizes a few graph settings and names its source CSV.
+	/// </summary>
+	class Program
+	{
+		static void Main()
+		{
+			GraphParams p = new GraphParams { title = "Frame times", stacked = true, stackTotalStat = "GPU/Total", themeName = "Dark", maxY = 0 };
+			p.FinalizeSettings();
+			Console.WriteLine("version " + CsvToSvgLibVersion.Get());
+			Console.WriteLine($"stackTotalStat={p.stackTotalStat} statNames={string.Join(",", p.statNames)} themeName={p.themeName} maxY={p.maxY}");
+
+			CsvInfo info = new CsvInfo(new CSVStats.CsvStats(), "frametimes.csv");
+			Console.WriteLine("source " + info.filename);
+		}
+	}
+}
