@@ -15,6 +15,11 @@ namespace Example
 			Console.WriteLine("version " + CsvToSvgLibVersion.Get());
 			Console.WriteLine($"stackTotalStat={p.stackTotalStat} statNames={string.Join(",", p.statNames)} themeName={p.themeName} maxY={p.maxY}");
 
+			Theme theme = new Theme(p.themeName);
+			CSVStats.Colour background = theme.BackgroundColour;
+			CSVStats.Colour first = theme.GraphColours[0];
+			Console.WriteLine($"background {background.r},{background.g},{background.b} first graph colour {first.r},{first.g},{first.b}");
+
 			CsvInfo info = new CsvInfo(new CSVStats.CsvStats(), "frametimes.csv");
 			Console.WriteLine("source " + info.filename);
 		}

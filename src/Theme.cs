@@ -4,7 +4,7 @@ namespace CSVTools
 	/// Colour set for one graph. "light" and "pink" are matched exactly, and any other name,
 	/// including "" or "none", gives the dark colours.
 	/// </summary>
-	class Theme
+	public class Theme
 	{
 		public Theme(string Name)
 		{
