@@ -4,7 +4,8 @@ using CSVTools;
 namespace Example
 {
 	/// <summary>
-	/// A caller of the library: finalizes a few graph settings and names its source CSV.
+	/// A caller of the library: finalizes a few graph settings, prints them, builds their theme and
+	/// names the source CSV.
 	/// </summary>
 	class Program
 	{
@@ -14,6 +15,7 @@ namespace Example
 			p.FinalizeSettings();
 			Console.WriteLine("version " + CsvToSvgLibVersion.Get());
 			Console.WriteLine($"stackTotalStat={p.stackTotalStat} statNames={string.Join(",", p.statNames)} themeName={p.themeName} maxY={p.maxY}");
+			p.DebugPrintProperties();
 
 			Theme theme = new Theme(p.themeName);
 			CSVStats.Colour background = theme.BackgroundColour;

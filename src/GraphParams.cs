@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
+using System.Reflection;
 
 namespace CSVTools
 {
@@ -164,13 +164,11 @@ namespace CSVTools
 			bFinalized = true;
 		}
 		/// <summary>
-		/// Writes name=value lines to the console for each entry that TypeDescriptor reports as a
-		/// property of this instance.
+		/// Writes a name=value line to the console for each public field of this instance.
 		/// </summary>
 		public void DebugPrintProperties()
     {
-        PropertyDescriptorCollection props = TypeDescriptor.GetProperties(this);
-        foreach (PropertyDescriptor prop in props)
+        foreach (FieldInfo prop in GetType().GetFields())
         {
             string name = prop.Name;
             object value = prop.GetValue(this);
