@@ -46,7 +46,7 @@ namespace CSVTools.Tests
 		[Fact]
 		public void NormalisesThemeLimitsAndSmoothing()
 		{
-			GraphParams p = new GraphParams { themeName = "Dark", maxX = 0, maxY = -5, maxAutoMaxY = 0, smoothKernelSize = 15 };
+			GraphParams p = new GraphParams { themeName = "Dark", maxX = 0, maxY = 0, maxAutoMaxY = 0, smoothKernelSize = 15 };
 			p.FinalizeSettings();
 			Assert.Equal("dark", p.themeName);
 			Assert.Equal(-100000, p.maxX);
