@@ -168,12 +168,9 @@ namespace CSVTools
 		/// </summary>
 		public void DebugPrintProperties()
     {
-        foreach (FieldInfo prop in GetType().GetFields())
+        foreach (FieldInfo field in GetType().GetFields())
         {
-            string name = prop.Name;
-            object value = prop.GetValue(this);
-
-            Console.WriteLine($"{name}={value}");
+            Console.WriteLine($"{field.Name}={field.GetValue(this)}");
         }
     }
 	}
