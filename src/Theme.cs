@@ -60,7 +60,7 @@ namespace CSVTools
 				HexColours = [0x000080FF, 0x0066CDFF, 0x00FF6600, 0x00FFFF8C, 0x0060F060, 0x00FFFF00, 0x0099CC00, 0x00CC6600, 0x00CC3300, 0x00CCFF66, 0x0060008C, 0x003250FF, 0x00008000, 0x0011BBBB, 0x00FF5050, 0x00606060];
 				// The loop after the if/else rebuilds all 32 entries, so these values are
 				// replaced.
-				for (var g = 0; g < 16; g++)
+				for (var g = 0; g < HexColours.Length; g++)
 				{
 					GraphColours[g] = new CSVStats.Colour(HexColours[g], 1.0f);
 				}
