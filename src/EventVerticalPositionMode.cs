@@ -1,7 +1,7 @@
 namespace CSVTools;
 
 /// <summary>
-/// How to draw the minute scale(events).
+/// How to place events vertically on the graph.
 /// </summary>
 public enum EventVerticalPositionMode
 {
